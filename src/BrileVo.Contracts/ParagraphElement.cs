@@ -1,0 +1,9 @@
+using System;
+
+namespace BrileVo.Contracts
+{
+    [Serializable]
+    public class ParagraphElement : TextualElement
+    {
+    }
+}
